@@ -25,7 +25,7 @@ namespace NeoTrafficBot
                         var stream = client.GetStream();
                         var reader = new StreamReader(stream, Encoding.ASCII);
                         string first = reader.ReadLine();
-                        while (reader.ReadLine() != "")
+                        while (!string.IsNullOrEmpty(reader.ReadLine()))
                         {
                         }
 
