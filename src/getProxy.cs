@@ -9,12 +9,12 @@ namespace NeoTrafficBot
 
     public partial class getProxy : Form
     {
-        private FastColoredTextBox n;
+        private FastColoredTextBox htmlEditor;
 
         public getProxy()
         {
             Load += getProxy_Load;
-            n = new FastColoredTextBox();
+            htmlEditor = new FastColoredTextBox();
             InitializeComponent();
         }
 
@@ -53,11 +53,11 @@ namespace NeoTrafficBot
         private void getProxy_Load(object sender, EventArgs e)
         {
             WebBrowser1.ScriptErrorsSuppressed = true;
-            n.Text = My.Resources.Resources.main;
-            n.Dock = DockStyle.Fill;
-            n.Language = Language.HTML;
-            RichTextBox1.Controls.Add(n);
-            WebBrowser1.DocumentText = n.Text;
+            htmlEditor.Text = My.Resources.Resources.main;
+            htmlEditor.Dock = DockStyle.Fill;
+            htmlEditor.Language = Language.HTML;
+            RichTextBox1.Controls.Add(htmlEditor);
+            WebBrowser1.DocumentText = htmlEditor.Text;
         }
     }
 }
