@@ -12,17 +12,12 @@ namespace NeoTrafficBot
             WebRequest request = WebRequest.Create(myUri);
             try
             {
-                WebResponse response;
-                response = request.GetResponse();
+                WebResponse response = request.GetResponse();
                 response.Close();
-                response = null;
                 internetIsAvailable = true;
             }
             catch (Exception)
             {
-                WebResponse response;
-                response = null;
-                request = null;
                 internetIsAvailable = false;
             }
 
