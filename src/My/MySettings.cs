@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace NeoTrafficBot.My
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -36,7 +34,7 @@ namespace NeoTrafficBot.My
 
         private static bool addedHandler;
         private static MySettings defaultInstance = (MySettings)Synchronized(new MySettings());
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCode()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
